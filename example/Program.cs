@@ -93,7 +93,7 @@ public static class Program
 			new GameObject ("Player_Calvo_" + i) { tag = "PlayerTeam1" }.AddComponent<Player_Script> ().transform.position = spot;
 			Transform oponent = new GameObject ("OponentPlayer_" + i) { tag = "OponentTeam" }.AddComponent<Player_Script> ().transform;
 			oponent.position = new Vector3 (-spot.x, 0, -spot.z);
-			oponent.Rotate (new Vector3 (0, 1, 0), 180);
+			oponent.LookAt (new Vector3 (-spot.x, 0, spot.z));
 		}
 		GameObject ball = new GameObject ("Ball");
 		ball.AddComponent<Rigidbody> ();
