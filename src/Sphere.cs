@@ -114,7 +114,7 @@ public class Sphere : MonoBehaviour
 			}
 			// The roll is applied per frame, in degrees, about the owner's right axis. It is not
 			// scaled by deltaTime. A speed of 2 gives 60 degrees each frame.
-			transform.Rotate (owner.transform.right, ballVelocity * 30);
+			transform.Rotate (owner.transform.right, ballVelocity * 30, Space.World);
 			
 		}
 		

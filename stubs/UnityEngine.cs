@@ -102,11 +102,11 @@ namespace UnityEngine
 			return new Vector3 (N.Vector3.Transform (axis, rotation.value));
 		}
 
-		// Turns by degrees about an axis in world space.
-		public void Rotate (Vector3 axis, float degrees)
+		// Turns by degrees about an axis in this transform's own space, or in world space.
+		public void Rotate (Vector3 axis, float degrees, Space relativeTo = Space.Self)
 		{
 			N.Quaternion turn = N.Quaternion.CreateFromAxisAngle (N.Vector3.Normalize (axis.numerics), degrees * MathF.PI / 180);
-			rotation = new Quaternion (turn * rotation.value);
+			rotation = new Quaternion (relativeTo == Space.World ? turn * rotation.value : rotation.value * turn);
 		}
 
 		// Turns forward toward the target, keeping the world's up.
@@ -199,6 +199,12 @@ namespace UnityEngine
 		}
 
 		public static Quaternion identity { get { return new Quaternion (N.Quaternion.Identity); } }
+	}
+
+	public enum Space
+	{
+		World,
+		Self
 	}
 
 	public enum KeyCode
